@@ -1,5 +1,3 @@
-using Database.Model.POS;
-
 namespace WebApi.Model.POS
 {
    /// <summary>
